@@ -63,11 +63,10 @@ namespace AtmosphericAmmonia_up.update
                         // Sends this greeting as soon as the connection is made, before the
                         // receive thread starts.
                         sendData(Encoding.Default.GetBytes("I am client"), 11);
+                        // Set before the receive thread starts, so its loop does not end at once.
+                        threadAliveFlag = true;
                         Client_thread = new Thread(clientReceive);
                         Client_thread.Start();
-                        // Set after the receive thread starts. The loop in clientReceive would end
-                        // at once if the flag were still false when it checked.
-                        threadAliveFlag = true;
                     }
                 }
                 catch

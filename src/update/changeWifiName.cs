@@ -12,7 +12,7 @@ namespace AtmosphericAmmonia_up.update
         /// Shares the single client owned by Update, so this dialog and the update screens use one
         /// connection and one set of static flags.
         /// </summary>
-        TCP_client_CL tc = Update.tc;
+        TCP_client_CL tc = AtmosphericAmmonia_up.update.Update.tc;
         public changeWifiName()
         {
             InitializeComponent();
@@ -32,7 +32,7 @@ namespace AtmosphericAmmonia_up.update
             }
             // Sets the target address from Update.IP_addr before connecting, because Tcp_connect
             // reads the static address that this call fills in.
-            IP_address.getChangeIP(Update.IP_addr);
+            IP_address.getChangeIP(AtmosphericAmmonia_up.update.Update.IP_addr);
             tc.Tcp_Connect(8234);
         }
 
@@ -46,7 +46,7 @@ namespace AtmosphericAmmonia_up.update
                 // finally block of an earlier click cleared the flag.
                 if (TCP_client_CL.threadAliveFlag == false)
                 {
-                    IP_address.getChangeIP(Update.IP_addr);
+                    IP_address.getChangeIP(AtmosphericAmmonia_up.update.Update.IP_addr);
                     tc.Tcp_Connect(8234);
                 }
                 // Waits up to about 3000 one-millisecond sleeps for the connect thread to set the
@@ -99,10 +99,9 @@ namespace AtmosphericAmmonia_up.update
                 dataToSend[c++] = (byte)(0x0D);
                 dataToSend[c++] = (byte)(0x0A);
                 dataToSend[c++] = (byte)(0x00);
-                tc.sendData(dataToSend, 49);
-                // Clears the status only after sending. A fast reply that lands before this line
-                // is overwritten and missed.
+                // Cleared before sending, so a fast reply is not overwritten.
                 TCP_client_CL.deviceStation = 0;
+                tc.sendData(dataToSend, 49);
                 // Waits up to about 2000 one-millisecond sleeps for the receive thread to report
                 // any status.
                 while (TCP_client_CL.deviceStation == 0 && cnt < 2000)
@@ -135,7 +134,7 @@ namespace AtmosphericAmmonia_up.update
             {
                 if (TCP_client_CL.threadAliveFlag == false)
                 {
-                    IP_address.getChangeIP(Update.IP_addr);
+                    IP_address.getChangeIP(AtmosphericAmmonia_up.update.Update.IP_addr);
                     tc.Tcp_Connect(8234);
                 }
                 while (TCP_client_CL.threadAliveFlag == false && cnt < 3000)
@@ -178,8 +177,8 @@ namespace AtmosphericAmmonia_up.update
                 dataToSend[c++] = (byte)(0x0D);
                 dataToSend[c++] = (byte)(0x0A);
                 dataToSend[c++] = (byte)(0x00);
-                tc.sendData(dataToSend, 49);
                 TCP_client_CL.deviceStation = 0;
+                tc.sendData(dataToSend, 49);
                 while (TCP_client_CL.deviceStation == 0 && cnt < 2000)
                 {
                     cnt++;
