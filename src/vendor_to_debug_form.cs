@@ -674,7 +674,7 @@ namespace AtmosphericAmmonia_up
 				this.main_1F_lable.Text = "1F值:";
 				this.main_2F_lable.Text = "2F值:";
 				this.main_transmittance_lable.Text = "透过率:";
-				this.MLT.Text = "镜片老化率";
+				this.label15.Text = "镜片老化率";
 				this.main_peak_position_lable.Text = "峰位:";
 				this.main_concentration_10Hz_lable.Text = "气体浓度(μg/m³):";
 				this.main_concentration_1Hz_lable.Text = "气体浓度(ppbv):";
