@@ -11,16 +11,9 @@ usage: wifi_module.py [--host H] [--port P] [--module lockin|base] [--image FILE
 """
 import argparse, socket, struct, threading, time
 
+from instrument import crc16
+
 BOARDS = {'lockin': (0, 1, 2, 4), 'base': (3,)}
-
-
-def crc16(data):
-    crc = 0xFFFF
-    for b in data:
-        crc ^= b
-        for _ in range(8):
-            crc = (crc >> 1) ^ 0xA001 if crc & 1 else crc >> 1
-    return crc
 
 
 class Module:
