@@ -209,7 +209,7 @@ namespace AtmosphericAmmonia_up
                                  (byte)nowtime.Minute,
                                  (byte)nowtime.Second,
                                  (byte)nowtime.DayOfWeek}; //  获取天信息 0-周日; 1-周一，2-周二......6-周六
-                pBuf[5] = pBuf[5] != 59 ? pBuf[5]++ : (byte)0;       
+                pBuf[5] = pBuf[5] != 59 ? (byte)(pBuf[5] + 1) : (byte)0;       
 
                 Array.Copy(pBuf, 0, sendBuff, number, 7);
                 number += 7;

@@ -195,7 +195,7 @@ namespace AtmosphericAmmonia_up
                             Thread.Sleep(1);
                         }
                         // No reply: the receiver is told to stop but the port stays open, and the
-                        // next pass closes it before renaming.
+                        // next pass, or the end of the scan, closes it.
                         if (openComFlag == false)
                         {
                            
@@ -235,6 +235,7 @@ namespace AtmosphericAmmonia_up
                     continue;
                 }
             }
+            comm.Close();
             getComFlag = false;
         }
         /// <summary>
@@ -329,7 +330,7 @@ namespace AtmosphericAmmonia_up
                 }
                 catch
                 {
-
+                    Thread.Sleep(1);
                 }
             }
             //关闭串口相关

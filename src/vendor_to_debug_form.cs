@@ -385,8 +385,8 @@ namespace AtmosphericAmmonia_up
 						this.Light_output_current_value.Text = data_collection.Light_output_current_Set_value.ToString("F3");
 						this.Setting_Current_value.Text = data_collection.LD_Current_setting_Set_value.ToString("F3");
 						this.Limit_Current_value.Text = data_collection.LD_Current_limit_Set_value.ToString("F3");
-						// The stored NTC type is used directly as a zero-based index, while
-						// uiButton7 sends index + 1.
+						// GetParameterData has already taken one off the one-based type that
+						// uiButton7 sends, so the stored type is the zero-based index.
 						this.NTC_TypeComboBox2.SelectedIndex = (int)data_collection.LD_Type_Set_value;
 						// The device value selects a season button only when the opposite one is
 						// not already checked, so a user's pending choice survives each refresh.

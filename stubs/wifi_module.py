@@ -76,11 +76,18 @@ class Module:
                             self.note('packet %d bad crc' % index)
                             conn.sendall(b'fail')
                     elif buffer.startswith(b'50AT+CWSAP='):
-                        if len(buffer) < 49:
+                        # The command ends at CR LF; the zero bytes that pad the frame are skipped.
+                        if b'\r\n' not in buffer:
                             break
-                        line, buffer = buffer[:49], buffer[49:]
-                        fields = line[11:].split(b'\r\n')[0].split(b',')
-                        self.name, self.password = fields[0].strip(b'"').decode(), fields[1].strip(b'"').decode()
+                        line, buffer = buffer.split(b'\r\n', 1)
+                        fields = line[11:].split(b',')
+                        name, password = fields[0].strip(b'"').decode(), fields[1].strip(b'"').decode()
+                        if len(password) < 8:
+                            # An encrypted access point needs a password of 8 characters or more.
+                            self.note('wifi password too short')
+                            conn.sendall(b'ERROR\r\n')
+                            continue
+                        self.name, self.password = name, password
                         self.note('wifi name=%s password=%s' % (self.name, self.password))
                         conn.sendall(b'+CWSAP:"%s","%s",1,3\r\nOK\r\n' % (self.name.encode(), self.password.encode()))
                     else:

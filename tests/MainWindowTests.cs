@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -39,6 +41,19 @@ namespace AtmosphericAmmonia_up.Tests
                 Assert.True(StandIns.Pump(() => alarm.Text.Contains("3：实际电流超过实际限制电流"), 3000));
                 data_collection.Language_Flag = "English";
                 data_collection.ShowMaster_supervision_centerFlag = false;
+            }
+        }
+
+        [Fact]
+        public void ScanThatFindsNoInstrumentLeavesNoPortOpen()
+        {
+            using (Process silent = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB7 pty,raw,echo=0") { UseShellExecute = false }))
+            {
+                Assert.True(StandIns.Pump(() => File.Exists("/dev/ttyUSB7")));
+                Form1.serialconnection.getSerialName(new[] { "/dev/ttyUSB7" });
+                Assert.True(StandIns.Pump(() => !serialConnection.getComFlag));
+                Assert.False(serialConnection.comm.IsOpen);
+                silent.Kill();
             }
         }
 

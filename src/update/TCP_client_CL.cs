@@ -140,12 +140,12 @@ namespace AtmosphericAmmonia_up.update
                         else if (str1.Contains('/'))
                         {
                             // 显示正在接收文件的进度
-                            ReadBox_UI_updata("更新芯片接收进度：" + str1 + "\r\n");
+                            ReadBox_UI_updata?.Invoke("更新芯片接收进度：" + str1 + "\r\n");
                             deviceStation = 7;
                         }
                         else
                         {
-                            ReadBox_UI_updata(str1 + "\r\n");
+                            ReadBox_UI_updata?.Invoke(str1 + "\r\n");
                         }
                         // Clears only the chars just read, since the whole buffer is turned into a
                         // string on the next pass.
@@ -154,8 +154,21 @@ namespace AtmosphericAmmonia_up.update
                             chars[i] = '\0';
                         }
                     }
+                    else
+                    {
+                        // The module closed the connection, so the link is marked dead.
+                        threadAliveFlag = false;
+                    }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    // A broken stream ends the loop and is shown, unless Tcp_CLosed is stopping it.
+                    if (threadAliveFlag)
+                    {
+                        threadAliveFlag = false;
+                        ReadBox_UI_updata?.Invoke(ex.Message + "\r\n");
+                    }
+                }
             }
             if (streamReader != null)
             {

@@ -59,11 +59,11 @@ namespace AtmosphericAmmonia_up.update
                 }
                 cnt = 0;
 
-                // The frame is always 49 bytes. It is 12 header bytes, the name, 3 separator
-                // bytes, the password and 8 tail bytes, so 23 bytes plus the two text lengths.
-                // With the default "hex123456" and "123456789" that is 23 + 9 + 9 = 41, and the
-                // last 8 bytes stay zero.
-                byte[] dataToSend = new byte[49];
+                // The frame is 12 header bytes, the name, 3 separator bytes, the password and 8
+                // tail bytes, so 23 bytes plus the two text lengths, and at least 49 bytes. With
+                // the default "hex123456" and "123456789" that is 23 + 9 + 9 = 41, and the last 8
+                // bytes stay zero.
+                byte[] dataToSend = new byte[Math.Max(49, 23 + Encoding.Default.GetByteCount(wifiName.Text) + Encoding.Default.GetByteCount(wifiPassword.Text))];
                 // Byte counts follow the ANSI code page, so non-ASCII characters may take more
                 // than one byte each.
                 byte[] wifiNameArr = Encoding.Default.GetBytes(wifiName.Text);
@@ -101,7 +101,7 @@ namespace AtmosphericAmmonia_up.update
                 dataToSend[c++] = (byte)(0x00);
                 // Cleared before sending, so a fast reply is not overwritten.
                 TCP_client_CL.deviceStation = 0;
-                tc.sendData(dataToSend, 49);
+                tc.sendData(dataToSend, dataToSend.Length);
                 // Waits up to about 2000 one-millisecond sleeps for the receive thread to report
                 // any status.
                 while (TCP_client_CL.deviceStation == 0 && cnt < 2000)
@@ -110,14 +110,21 @@ namespace AtmosphericAmmonia_up.update
                     System.Threading.Thread.Sleep(1);
                 }
                 // Status 8 is set only when the reply contains the quote-comma-quote sequence. Any
-                // other status, or a timeout, ends without a message.
+                // other status, or a timeout, is shown as a failure.
                 if (TCP_client_CL.deviceStation == 8)
                 {
                     TCP_client_CL.deviceStation = 0;
                     MessageBox.Show("Modify Successfully");
                 }
+                else
+                {
+                    Base.showTips("修改失败", "Modify Failed");
+                }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             finally
             {
                 // Always marks the link dead, which stops the receive loop, so the next click
@@ -144,7 +151,7 @@ namespace AtmosphericAmmonia_up.update
                 }
                 cnt = 0;
 
-                byte[] dataToSend = new byte[49];
+                byte[] dataToSend = new byte[Math.Max(49, 23 + Encoding.Default.GetByteCount(wifiName.Text) + Encoding.Default.GetByteCount(wifiPassword.Text))];
                 byte[] wifiNameArr = Encoding.Default.GetBytes(wifiName.Text);
 
                 dataToSend[c++] = (byte)(0x35);
@@ -178,7 +185,7 @@ namespace AtmosphericAmmonia_up.update
                 dataToSend[c++] = (byte)(0x0A);
                 dataToSend[c++] = (byte)(0x00);
                 TCP_client_CL.deviceStation = 0;
-                tc.sendData(dataToSend, 49);
+                tc.sendData(dataToSend, dataToSend.Length);
                 while (TCP_client_CL.deviceStation == 0 && cnt < 2000)
                 {
                     cnt++;
@@ -189,8 +196,15 @@ namespace AtmosphericAmmonia_up.update
                     TCP_client_CL.deviceStation = 0;
                     MessageBox.Show("Modify Successfully");
                 }
+                else
+                {
+                    Base.showTips("修改失败", "Modify Failed");
+                }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             finally
             {
                 TCP_client_CL.threadAliveFlag = false;
