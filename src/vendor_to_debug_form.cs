@@ -278,8 +278,8 @@ namespace AtmosphericAmmonia_up
 		public vendor_to_debug_form()
 		{
 			this.InitializeComponent();
-			this.x = (float)base.Width;
-			this.y = (float)base.Height;
+			this.x = base.Width;
+			this.y = base.Height;
 			Base.setTag(this);
 			this.radioButton1.Checked = false;
 			this.radioButton2.Checked = false;
@@ -294,8 +294,7 @@ namespace AtmosphericAmmonia_up
 		/// </summary>
 		private void readValue()
 		{
-			bool flag = data_collection.Heater_pattern == 0;
-			if (flag)
+			if (data_collection.Heater_pattern == 0)
 			{
 				this.radioButton4.Checked = true;
 			}
@@ -314,8 +313,7 @@ namespace AtmosphericAmmonia_up
 		{
 			try
 			{
-				bool flag = this != null;
-				if (flag)
+				if (this != null)
 				{
 					base.BeginInvoke(new EventHandler(delegate(object a, EventArgs b)
 					{
@@ -360,8 +358,7 @@ namespace AtmosphericAmmonia_up
 		{
 			try
 			{
-				bool flag = this != null;
-				if (flag)
+				if (this != null)
 				{
 					base.BeginInvoke(new EventHandler(delegate(object a, EventArgs b)
 					{
@@ -387,22 +384,19 @@ namespace AtmosphericAmmonia_up
 						this.Limit_Current_value.Text = data_collection.LD_Current_limit_Set_value.ToString("F3");
 						// GetParameterData has already taken one off the one-based type that
 						// uiButton7 sends, so the stored type is the zero-based index.
-						this.NTC_TypeComboBox2.SelectedIndex = (int)data_collection.LD_Type_Set_value;
+						this.NTC_TypeComboBox2.SelectedIndex = data_collection.LD_Type_Set_value;
 						// The device value selects a season button only when the opposite one is
 						// not already checked, so a user's pending choice survives each refresh.
-						bool flag2 = data_collection.Seasonal_pattern == 0;
-						if (flag2)
+						if (data_collection.Seasonal_pattern == 0)
 						{
-							bool flag3 = !this.radioButton2.Checked;
-							if (flag3)
+							if (!this.radioButton2.Checked)
 							{
 								this.radioButton1.Checked = true;
 							}
 						}
 						else
 						{
-							bool flag4 = !this.radioButton1.Checked;
-							if (flag4)
+							if (!this.radioButton1.Checked)
 							{
 								this.radioButton2.Checked = true;
 							}
@@ -434,8 +428,7 @@ namespace AtmosphericAmmonia_up
 			};
 			// With no payload the CRC covers only the 6 header bytes and fills bytes 6-7, giving
 			// an 8-byte frame.
-			ushort num = 6;
-			ushort crc = Base.getCRC16(array, num);
+			ushort crc = Base.getCRC16(array, 6);
 			// The CRC is stored low byte first, the same as the length field in the longer frames.
 			array[6] = (byte)(crc & 255);
 			array[7] = (byte)(crc >> 8);
@@ -455,8 +448,7 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			ushort num = 6;
-			ushort crc = Base.getCRC16(array, num);
+			ushort crc = Base.getCRC16(array, 6);
 			array[6] = (byte)(crc & 255);
 			array[7] = (byte)(crc >> 8);
 			Base.sendData(array, 8);
@@ -487,45 +479,44 @@ namespace AtmosphericAmmonia_up
 			// the error box is shown.
 			try
 			{
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.Sine_amplitude_value.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.Sine_amplitude_value.Text)), 0, array2, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Scan_Range_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Scan_Range_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_1_Setting_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_1_Setting_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_2_Setting_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_2_Setting_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Filter_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Filter_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_1_Setting_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_1_Setting_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_2_Setting_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_2_Setting_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.Start_bias_Set.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.Start_bias_Set.Text)), 0, array2, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(uint.Parse(this.MOD_Freq.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(uint.Parse(this.MOD_Freq.Text)), 0, array2, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Tri_Refresh.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Tri_Refresh.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(int.Parse(this.textBox3.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(int.Parse(this.textBox3.Text)), 0, array2, num, 4);
 				num += 4;
 				// Payload here is 4+2+2+2+2+2+2+4+4+2+4 = 30 bytes, so num is 36, bytes 4-5 become
 				// 30,0, and the CRC goes in bytes 36-37 for a 38-byte frame inside the 48-byte
 				// buffer.
-				array2[4] = (byte)((ushort)(num - 6) & 255);
-				array2[5] = (byte)((ushort)(num - 6) >> 8);
+				array2[4] = (byte)((num - 6) & 255);
+				array2[5] = (byte)((num - 6) >> 8);
 				// The CRC covers everything before it, including the length bytes, so the length
 				// must be written first.
 				ushort crc = Base.getCRC16(array2, num);
-				array2[(int)(num++)] = (byte)(crc & 255);
-				array2[(int)(num++)] = (byte)(crc >> 8);
-				Base.sendData(array2, (int)num);
+				array2[num++] = (byte)(crc & 255);
+				array2[num++] = (byte)(crc >> 8);
+				Base.sendData(array2, num);
 				Base.weitResult();
 			}
 			catch
 			{
-				bool flag = data_collection.Language_Flag == "Chinese";
-				if (flag)
+				if (data_collection.Language_Flag == "Chinese")
 				{
 					MessageBox.Show("输入错误!");
 				}
@@ -552,8 +543,7 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			ushort num = 6;
-			ushort crc = Base.getCRC16(array, num);
+			ushort crc = Base.getCRC16(array, 6);
 			array[6] = (byte)(crc & 255);
 			array[7] = (byte)(crc >> 8);
 			Base.sendData(array, 8);
@@ -577,14 +567,14 @@ namespace AtmosphericAmmonia_up
 			try
 			{
 				// Same 10-byte frame as uiButton5_Click, with the option index in bytes 6-7.
-				Array.Copy(BitConverter.GetBytes(this.comboBox1.SelectedIndex), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(this.comboBox1.SelectedIndex), 0, array2, num, 2);
 				num += 2;
-				array2[4] = (byte)((ushort)(num - 6) & 255);
-				array2[5] = (byte)((ushort)(num - 6) >> 8);
+				array2[4] = (byte)((num - 6) & 255);
+				array2[5] = (byte)((num - 6) >> 8);
 				ushort crc = Base.getCRC16(array2, num);
-				array2[(int)(num++)] = (byte)(crc & 255);
-				array2[(int)(num++)] = (byte)(crc >> 8);
-				Base.sendData(array2, (int)num);
+				array2[num++] = (byte)(crc & 255);
+				array2[num++] = (byte)(crc >> 8);
+				Base.sendData(array2, num);
 				Base.weitResult();
 			}
 			catch
@@ -667,8 +657,7 @@ namespace AtmosphericAmmonia_up
 		private void vendor_to_debug_form_Load(object sender, EventArgs e)
 		{
 			data_collection.ShowVendorFlag = true;
-			bool flag = data_collection.Language_Flag == "Chinese";
-			if (flag)
+			if (data_collection.Language_Flag == "Chinese")
 			{
 				this.uiGroupBox2.Text = "主路";
 				this.main_1F_lable.Text = "1F值:";
@@ -767,8 +756,7 @@ namespace AtmosphericAmmonia_up
 			// already reflect the reply.
 			this.refresh_data();
 			Thread.Sleep(300);
-			bool flag2 = data_collection.Heater_pattern == 0;
-			if (flag2)
+			if (data_collection.Heater_pattern == 0)
 			{
 				this.radioButton4.Checked = true;
 			}
@@ -785,8 +773,8 @@ namespace AtmosphericAmmonia_up
 		/// </summary>
 		private void vendor_to_debug_form_Resize(object sender, EventArgs e)
 		{
-			float newx = (float)base.Width / this.x;
-			float newy = (float)base.Height / this.y;
+			float newx = base.Width / this.x;
+			float newy = base.Height / this.y;
 			Base.setControls(newx, newy, this);
 		}
 
@@ -806,8 +794,7 @@ namespace AtmosphericAmmonia_up
 		{
 			// An empty entry is put back to the stored value before the frame is built, so
 			// float.Parse below does not throw on it.
-			bool flag = this.textBox4.Text == "";
-			if (flag)
+			if (this.textBox4.Text == "")
 			{
 				this.textBox4.Text = data_collection.tem_diff_value.ToString();
 				MessageBox.Show("输入温度值不能为空");
@@ -815,8 +802,7 @@ namespace AtmosphericAmmonia_up
 			else
 			{
 				// Above 10 the box is reset to 10 and that value is what gets sent.
-				bool flag2 = float.TryParse(this.textBox4.Text, out float diffValue) && diffValue > 10f;
-				if (flag2)
+				if (float.TryParse(this.textBox4.Text, out float diffValue) && diffValue > 10f)
 				{
 					this.textBox4.Text = "10";
 					MessageBox.Show("请输入0~10以内的温度值");
@@ -838,48 +824,45 @@ namespace AtmosphericAmmonia_up
 			ushort num = 6;
 			try
 			{
-				Array.Copy(BitConverter.GetBytes(int.Parse(this.Factory_2F_value.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(int.Parse(this.Factory_2F_value.Text)), 0, array2, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Data_Frequency.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Data_Frequency.Text)), 0, array2, num, 2);
 				num += 2;
 				// Summer (radioButton1) is sent as 0 and anything else as 1, matching
 				// readParameter's Seasonal_pattern == 0 test.
-				bool @checked = this.radioButton1.Checked;
-				if (@checked)
+				if (this.radioButton1.Checked)
 				{
-					array2[(int)(num++)] = 0;
+					array2[num++] = 0;
 				}
 				else
 				{
-					array2[(int)(num++)] = 1;
+					array2[num++] = 1;
 				}
 				// Heater on (radioButton3) is sent as 1. readValue shows Heater_pattern == 0 as
 				// off.
-				bool checked2 = this.radioButton3.Checked;
-				if (checked2)
+				if (this.radioButton3.Checked)
 				{
-					array2[(int)(num++)] = 1;
+					array2[num++] = 1;
 				}
 				else
 				{
-					array2[(int)(num++)] = 0;
+					array2[num++] = 0;
 				}
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.textBox4.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.textBox4.Text)), 0, array2, num, 4);
 				num += 4;
 				// Payload is 4+2+1+1+4 = 12 bytes, so num is 18 and the CRC fills bytes 18-19,
 				// exactly using the 20-byte buffer. Any added field needs a larger buffer.
-				array2[4] = (byte)((ushort)(num - 6) & 255);
-				array2[5] = (byte)((ushort)(num - 6) >> 8);
+				array2[4] = (byte)((num - 6) & 255);
+				array2[5] = (byte)((num - 6) >> 8);
 				ushort crc = Base.getCRC16(array2, num);
-				array2[(int)(num++)] = (byte)(crc & 255);
-				array2[(int)(num++)] = (byte)(crc >> 8);
-				Base.sendData(array2, (int)num);
+				array2[num++] = (byte)(crc & 255);
+				array2[num++] = (byte)(crc >> 8);
+				Base.sendData(array2, num);
 				Base.weitResult();
 			}
 			catch
 			{
-				bool flag3 = data_collection.Language_Flag == "Chinese";
-				if (flag3)
+				if (data_collection.Language_Flag == "Chinese")
 				{
 					MessageBox.Show("输入错误!");
 				}
@@ -903,8 +886,7 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			ushort num = 6;
-			ushort crc = Base.getCRC16(array, num);
+			ushort crc = Base.getCRC16(array, 6);
 			array[6] = (byte)(crc & 255);
 			array[7] = (byte)(crc >> 8);
 			Base.sendData(array, 8);
@@ -927,8 +909,7 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			ushort num = 6;
-			ushort crc = Base.getCRC16(array, num);
+			ushort crc = Base.getCRC16(array, 6);
 			array[6] = (byte)(crc & 255);
 			array[7] = (byte)(crc >> 8);
 			Base.sendData(array, 8);
@@ -941,8 +922,7 @@ namespace AtmosphericAmmonia_up
 		/// </summary>
 		private void button5_Click(object sender, EventArgs e)
 		{
-			bool flag = data_collection.print != null;
-			if (flag)
+			if (data_collection.print != null)
 			{
 				data_collection.print.Close();
 			}
@@ -1050,17 +1030,14 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			ushort num = 6;
 			data_collection.Result = false;
-			ushort crc = Base.getCRC16(array, num);
+			ushort crc = Base.getCRC16(array, 6);
 			array[6] = (byte)(crc & 255);
 			array[7] = (byte)(crc >> 8);
 			Base.sendData(array, 8);
-			bool flag = Base.weitResult(false) == 1;
-			if (flag)
+			if (Base.weitResult(false) == 1)
 			{
-				temperatureControl temperatureControl = new temperatureControl();
-				temperatureControl.Show();
+				new temperatureControl().Show();
 			}
 		}
 
@@ -1097,43 +1074,42 @@ namespace AtmosphericAmmonia_up
 			try
 			{
 				// Payload starts at offset 6, right after the header and length bytes.
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.Sine_amplitude_value.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.Sine_amplitude_value.Text)), 0, array2, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Scan_Range_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Scan_Range_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_1_Setting_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_1_Setting_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_2_Setting_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_2_Setting_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Filter_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Filter_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_1_Setting_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_1_Setting_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_2_Setting_value.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_2_Setting_value.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.Start_bias_Set.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.Start_bias_Set.Text)), 0, array2, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(uint.Parse(this.MOD_Freq.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(uint.Parse(this.MOD_Freq.Text)), 0, array2, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Tri_Refresh.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Tri_Refresh.Text)), 0, array2, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(int.Parse(this.textBox3.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(int.Parse(this.textBox3.Text)), 0, array2, num, 4);
 				num += 4;
 				// 30-byte payload: bytes 4-5 become 30,0, the CRC fills 36-37, and 38 bytes are
 				// sent.
-				array2[4] = (byte)((ushort)(num - 6) & 255);
-				array2[5] = (byte)((ushort)(num - 6) >> 8);
+				array2[4] = (byte)((num - 6) & 255);
+				array2[5] = (byte)((num - 6) >> 8);
 				// The CRC is computed after the length bytes are set, because it covers them.
 				ushort crc = Base.getCRC16(array2, num);
-				array2[(int)(num++)] = (byte)(crc & 255);
-				array2[(int)(num++)] = (byte)(crc >> 8);
-				Base.sendData(array2, (int)num);
+				array2[num++] = (byte)(crc & 255);
+				array2[num++] = (byte)(crc >> 8);
+				Base.sendData(array2, num);
 				Base.weitResult();
 			}
 			catch
 			{
-				bool flag = data_collection.Language_Flag == "Chinese";
-				if (flag)
+				if (data_collection.Language_Flag == "Chinese")
 				{
 					MessageBox.Show("输入错误!");
 				}
@@ -1160,8 +1136,7 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			ushort num = 6;
-			ushort crc = Base.getCRC16(array, num);
+			ushort crc = Base.getCRC16(array, 6);
 			array[6] = (byte)(crc & 255);
 			array[7] = (byte)(crc >> 8);
 			Base.sendData(array, 8);
@@ -1172,8 +1147,7 @@ namespace AtmosphericAmmonia_up
 		{
 			// An empty entry restores the stored value and then continues, so the frame carries
 			// the previous difference.
-			bool flag = this.textBox4.Text == "";
-			if (flag)
+			if (this.textBox4.Text == "")
 			{
 				this.textBox4.Text = data_collection.tem_diff_value.ToString();
 				MessageBox.Show("输入温度值不能为空");
@@ -1182,8 +1156,7 @@ namespace AtmosphericAmmonia_up
 			{
 				// Values above 10 are clamped to 10 and still sent. The send below runs whether or
 				// not either check fired.
-				bool flag2 = float.TryParse(this.textBox4.Text, out float diffValue) && diffValue > 10f;
-				if (flag2)
+				if (float.TryParse(this.textBox4.Text, out float diffValue) && diffValue > 10f)
 				{
 					this.textBox4.Text = "10";
 					MessageBox.Show("请输入0~10以内的温度值");
@@ -1204,44 +1177,41 @@ namespace AtmosphericAmmonia_up
 			ushort num = 6;
 			try
 			{
-				Array.Copy(BitConverter.GetBytes(int.Parse(this.Factory_2F_value.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(int.Parse(this.Factory_2F_value.Text)), 0, array2, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Data_Frequency.Text)), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Data_Frequency.Text)), 0, array2, num, 2);
 				num += 2;
-				bool @checked = this.radioButton1.Checked;
-				if (@checked)
+				if (this.radioButton1.Checked)
 				{
-					array2[(int)(num++)] = 0;
+					array2[num++] = 0;
 				}
 				else
 				{
-					array2[(int)(num++)] = 1;
+					array2[num++] = 1;
 				}
-				bool checked2 = this.radioButton3.Checked;
-				if (checked2)
+				if (this.radioButton3.Checked)
 				{
-					array2[(int)(num++)] = 1;
+					array2[num++] = 1;
 				}
 				else
 				{
-					array2[(int)(num++)] = 0;
+					array2[num++] = 0;
 				}
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.textBox4.Text)), 0, array2, (int)num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.textBox4.Text)), 0, array2, num, 4);
 				num += 4;
 				// 12-byte payload: length bytes 12,0, the CRC at 18-19, and the full 20-byte
 				// buffer is sent.
-				array2[4] = (byte)((ushort)(num - 6) & 255);
-				array2[5] = (byte)((ushort)(num - 6) >> 8);
+				array2[4] = (byte)((num - 6) & 255);
+				array2[5] = (byte)((num - 6) >> 8);
 				ushort crc = Base.getCRC16(array2, num);
-				array2[(int)(num++)] = (byte)(crc & 255);
-				array2[(int)(num++)] = (byte)(crc >> 8);
-				Base.sendData(array2, (int)num);
+				array2[num++] = (byte)(crc & 255);
+				array2[num++] = (byte)(crc >> 8);
+				Base.sendData(array2, num);
 				Base.weitResult();
 			}
 			catch
 			{
-				bool flag3 = data_collection.Language_Flag == "Chinese";
-				if (flag3)
+				if (data_collection.Language_Flag == "Chinese")
 				{
 					MessageBox.Show("输入错误!");
 				}
@@ -1268,8 +1238,7 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			ushort num = 6;
-			ushort crc = Base.getCRC16(array, num);
+			ushort crc = Base.getCRC16(array, 6);
 			array[6] = (byte)(crc & 255);
 			array[7] = (byte)(crc >> 8);
 			Base.sendData(array, 8);
@@ -1297,15 +1266,15 @@ namespace AtmosphericAmmonia_up
 			{
 				// The low 2 bytes of SelectedIndex are sent. With nothing chosen the index is -1
 				// and goes out as two 255 bytes.
-				Array.Copy(BitConverter.GetBytes(this.comboBox1.SelectedIndex), 0, array2, (int)num, 2);
+				Array.Copy(BitConverter.GetBytes(this.comboBox1.SelectedIndex), 0, array2, num, 2);
 				num += 2;
 				// Payload of 2 gives a 10-byte frame, exactly filling the buffer.
-				array2[4] = (byte)((ushort)(num - 6) & 255);
-				array2[5] = (byte)((ushort)(num - 6) >> 8);
+				array2[4] = (byte)((num - 6) & 255);
+				array2[5] = (byte)((num - 6) >> 8);
 				ushort crc = Base.getCRC16(array2, num);
-				array2[(int)(num++)] = (byte)(crc & 255);
-				array2[(int)(num++)] = (byte)(crc >> 8);
-				Base.sendData(array2, (int)num);
+				array2[num++] = (byte)(crc & 255);
+				array2[num++] = (byte)(crc >> 8);
+				Base.sendData(array2, num);
 				Base.weitResult();
 			}
 			catch
@@ -1319,8 +1288,7 @@ namespace AtmosphericAmmonia_up
 		/// </summary>
 		private void uiButton6_Click(object sender, EventArgs e)
 		{
-			bool flag = data_collection.print != null;
-			if (flag)
+			if (data_collection.print != null)
 			{
 				data_collection.print.Close();
 			}
@@ -1335,11 +1303,9 @@ namespace AtmosphericAmmonia_up
 		{
 			// Only indices 0-19 get through; -1 (nothing selected) is rejected before any frame is
 			// built.
-			bool flag = this.NTC_TypeComboBox2.SelectedIndex >= 20 || this.NTC_TypeComboBox2.SelectedIndex < 0;
-			if (flag)
+			if (this.NTC_TypeComboBox2.SelectedIndex >= 20 || this.NTC_TypeComboBox2.SelectedIndex < 0)
 			{
-				bool flag2 = data_collection.Language_Flag == "Chinese";
-				if (flag2)
+				if (data_collection.Language_Flag == "Chinese")
 				{
 					MessageBox.Show("NTC类型错误!");
 				}
@@ -1364,38 +1330,37 @@ namespace AtmosphericAmmonia_up
 				ushort num = 6;
 				try
 				{
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_LD_First_Temp.Text)), 0, array2, (int)num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_LD_First_Temp.Text)), 0, array2, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_LD_Second_Temp.Text)), 0, array2, (int)num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_LD_Second_Temp.Text)), 0, array2, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_Detector_First_Temp.Text)), 0, array2, (int)num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_Detector_First_Temp.Text)), 0, array2, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_Detector_Second_Temp.Text)), 0, array2, (int)num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_Detector_Second_Temp.Text)), 0, array2, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Light_output_current_value.Text)), 0, array2, (int)num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Light_output_current_value.Text)), 0, array2, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Setting_Current_value.Text)), 0, array2, (int)num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Setting_Current_value.Text)), 0, array2, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Limit_Current_value.Text)), 0, array2, (int)num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Limit_Current_value.Text)), 0, array2, num, 4);
 					num += 4;
 					// The NTC type goes out one-based, so the first list entry is sent as 1. Only
 					// the low 2 bytes of the int are copied, which on little-endian Windows is its
 					// low-order value.
-					Array.Copy(BitConverter.GetBytes(this.NTC_TypeComboBox2.SelectedIndex + 1), 0, array2, (int)num, 2);
+					Array.Copy(BitConverter.GetBytes(this.NTC_TypeComboBox2.SelectedIndex + 1), 0, array2, num, 2);
 					num += 2;
 					// Payload is 7*4+2 = 30 bytes, giving a 38-byte frame in the 50-byte buffer.
-					array2[4] = (byte)((ushort)(num - 6) & 255);
-					array2[5] = (byte)((ushort)(num - 6) >> 8);
+					array2[4] = (byte)((num - 6) & 255);
+					array2[5] = (byte)((num - 6) >> 8);
 					ushort crc = Base.getCRC16(array2, num);
-					array2[(int)(num++)] = (byte)(crc & 255);
-					array2[(int)(num++)] = (byte)(crc >> 8);
-					Base.sendData(array2, (int)num);
+					array2[num++] = (byte)(crc & 255);
+					array2[num++] = (byte)(crc >> 8);
+					Base.sendData(array2, num);
 					Base.weitResult();
 				}
 				catch
 				{
-					bool flag3 = data_collection.Language_Flag == "Chinese";
-					if (flag3)
+					if (data_collection.Language_Flag == "Chinese")
 					{
 						MessageBox.Show("输入错误!");
 					}
@@ -1423,17 +1388,14 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			ushort num = 6;
 			data_collection.Result = false;
-			ushort crc = Base.getCRC16(array, num);
+			ushort crc = Base.getCRC16(array, 6);
 			array[6] = (byte)(crc & 255);
 			array[7] = (byte)(crc >> 8);
 			Base.sendData(array, 8);
-			bool flag = Base.weitResult(false) == 1;
-			if (flag)
+			if (Base.weitResult(false) == 1)
 			{
-				temperatureControl temperatureControl = new temperatureControl();
-				temperatureControl.Show();
+				new temperatureControl().Show();
 			}
 		}
 
@@ -1496,8 +1458,7 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			ushort num = 6;
-			ushort crc = Base.getCRC16(array, num);
+			ushort crc = Base.getCRC16(array, 6);
 			array[6] = (byte)(crc & 255);
 			array[7] = (byte)(crc >> 8);
 			Base.sendData(array, 8);
@@ -1507,8 +1468,7 @@ namespace AtmosphericAmmonia_up
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
