@@ -202,7 +202,7 @@ namespace AtmosphericAmmonia_up
 
                 // The year is sent as an offset from 2000 in one byte. DayOfWeek is 0 for Sunday
                 // through 6 for Saturday.
-                byte[] pBuf = { (byte)((nowtime.Year - 2000)),
+                byte[] pBuf = { (byte)(nowtime.Year - 2000),
                                  (byte)nowtime.Month,
                                  (byte)nowtime.Day,
                                  (byte)nowtime.Hour,
@@ -361,7 +361,7 @@ namespace AtmosphericAmmonia_up
             try
             {
                 //主路抑制信号
-                data_collection.main_1F_Value = (int)BitConverter.ToInt32(buf, i);
+                data_collection.main_1F_Value = BitConverter.ToInt32(buf, i);
                 // Each check runs after the offset advances. A frame that ends mid-list leaves the
                 // remaining fields at their previous values instead of clearing them.
                 i += 4;
@@ -369,140 +369,140 @@ namespace AtmosphericAmmonia_up
                     return;
 
                 //主路信号
-                data_collection.main_2F_Value = (int)BitConverter.ToInt32(buf, i);
+                data_collection.main_2F_Value = BitConverter.ToInt32(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //光透过率
-                data_collection.main_transmittance_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.main_transmittance_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //光程
-                data_collection.MLT = (float)BitConverter.ToSingle(buf, i);
+                data_collection.MLT = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //偏移量
-                data_collection.main_peak_position_value = (UInt16)BitConverter.ToUInt16(buf, i);
+                data_collection.main_peak_position_value = BitConverter.ToUInt16(buf, i);
                 i += 2;
                 if (i > len)
                     return;
 
                 //主路测量值
-                data_collection.main_Concentration_10Hz_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.main_Concentration_10Hz_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
 
                 //主路10秒均值
-                data_collection.main_Concentration_1Hz_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.main_Concentration_1Hz_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //参考路抑制信号
-                data_collection.refer_1F_Value = (int)BitConverter.ToInt32(buf, i);
+                data_collection.refer_1F_Value = BitConverter.ToInt32(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //参考路信号
-                data_collection.refer_2F_Value = (int)BitConverter.ToInt32(buf, i);
+                data_collection.refer_2F_Value = BitConverter.ToInt32(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //参考路偏移量
-                data_collection.refer_peak_position_value = (UInt16)BitConverter.ToUInt16(buf, i);
+                data_collection.refer_peak_position_value = BitConverter.ToUInt16(buf, i);
                 i += 2;
                 if (i > len)
                     return;
 
                 //激光器一级温度
-                data_collection.LD_First_Temp_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.LD_First_Temp_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //激光器二级温度
-                data_collection.LD_Second_Temp_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.LD_Second_Temp_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //探测器一级温度
-                data_collection.Detector_First_Temp_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Detector_First_Temp_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //探测器二级温度
-                data_collection.Detector_Second_Temp_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Detector_Second_Temp_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //当前激光器电流
-                data_collection.Current_real_time_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Current_real_time_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //设置的限制电流 
-                data_collection.LD_Current_setting_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.LD_Current_setting_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //实际激光器电流上限 
-                data_collection.LD_Current_limit_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.LD_Current_limit_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //大气压强      
-                data_collection.air_pressure_value = (UInt32)BitConverter.ToUInt32(buf, i);
+                data_collection.air_pressure_value = BitConverter.ToUInt32(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //环境温度  
-                data_collection.external_temp_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.external_temp_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //内部温度
-                data_collection.Internal_temp_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Internal_temp_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //循环水温度
-                data_collection.circular_water_temp_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.circular_water_temp_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //内部湿度
-                data_collection.Internal_humi_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Internal_humi_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //上镜片温度
-                data_collection.Upper_lens_temp_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Upper_lens_temp_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //下镜片温度
-                data_collection.Lower_lens_temp_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Lower_lens_temp_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
@@ -525,50 +525,50 @@ namespace AtmosphericAmmonia_up
                     return;
 
                 //报警状态
-                data_collection.alarm_value = (UInt32)BitConverter.ToUInt32(buf, i);
+                data_collection.alarm_value = BitConverter.ToUInt32(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //激光器一级TEC驱动电流
-                data_collection.LD_First_TEC_Current = (float)BitConverter.ToSingle(buf, i);
+                data_collection.LD_First_TEC_Current = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //激光器二级TEC驱动电流
-                data_collection.LD_Second_TEC_Current = (float)BitConverter.ToSingle(buf, i);
+                data_collection.LD_Second_TEC_Current = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //探测器一级TEC驱动电流
-                data_collection.Detector_First_TEC_Current = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Detector_First_TEC_Current = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //探测器二级TEC驱动电流
-                data_collection.Detector_Second_TEC_Current = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Detector_Second_TEC_Current = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //启动偏置电压
-                data_collection.Start_bias_value = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Start_bias_value = BitConverter.ToSingle(buf, i);
                 i += 4;
                 if (i > len)
                     return;
 
                 //自清洁状态（   0：无自清洁，1：正在自清洁，     2：主动请求自清洁，   3：自动请求自清洁，   
                             // 4：因检测到大量测量值为0请求自清洁，  5：因探测器温度稳定而请求自清洁）
-                data_collection.clean_status = (ushort)BitConverter.ToUInt16(buf, i);
+                data_collection.clean_status = BitConverter.ToUInt16(buf, i);
                 i += 2;            
                 if (i > len)
                     return;
 
                 //自清洁时间计数--用于保持设备能上传自清洁数据给气象站
-                data_collection.clean_time_cnt = (UInt32)BitConverter.ToUInt32(buf, i);
+                data_collection.clean_time_cnt = BitConverter.ToUInt32(buf, i);
                 // Any read past the end of buf throws and is swallowed. Fields already assigned
                 // keep their new values, so a short frame can mix old and new data.
                 i += 4;          
@@ -656,76 +656,76 @@ namespace AtmosphericAmmonia_up
             int i = 6;
 
             //正弦波幅值
-            data_collection.Sine_amplitude_value = (float)BitConverter.ToSingle(buf, i);
+            data_collection.Sine_amplitude_value = BitConverter.ToSingle(buf, i);
             i += 4;
 
             //扫描范围
-            data_collection.Scan_Range_value = (UInt16)BitConverter.ToUInt16(buf, i);
+            data_collection.Scan_Range_value = BitConverter.ToUInt16(buf, i);
             i += 2;
 
             //主路相位1设置
-            data_collection.Main_Phases_1_Setting_value = (UInt16)BitConverter.ToUInt16(buf, i);
+            data_collection.Main_Phases_1_Setting_value = BitConverter.ToUInt16(buf, i);
             i += 2;
 
             //主路相位2设置
-            data_collection.Main_Phases_2_Setting_value = (UInt16)BitConverter.ToUInt16(buf, i);
+            data_collection.Main_Phases_2_Setting_value = BitConverter.ToUInt16(buf, i);
             i += 2;
 
             //滤波系数
-            data_collection.Filter_value = (UInt16)BitConverter.ToUInt16(buf, i);
+            data_collection.Filter_value = BitConverter.ToUInt16(buf, i);
             i += 2;
 
             //参考路相位1设置
-            data_collection.Refer_Phases_1_Setting_value = (UInt16)BitConverter.ToUInt16(buf, i);
+            data_collection.Refer_Phases_1_Setting_value = BitConverter.ToUInt16(buf, i);
             i += 2;
 
             //参考路相位2设置
-            data_collection.Refer_Phases_2_Setting_value = (UInt16)BitConverter.ToUInt16(buf, i);
+            data_collection.Refer_Phases_2_Setting_value = BitConverter.ToUInt16(buf, i);
             i += 2;
 
             //厂家2F
-            data_collection.Factory_2F_value = (int)BitConverter.ToInt32(buf, i);
+            data_collection.Factory_2F_value = BitConverter.ToInt32(buf, i);
             i += 4;
 
             //启动偏置电压
-            data_collection.Start_bias_value = (float)BitConverter.ToSingle(buf, i);
+            data_collection.Start_bias_value = BitConverter.ToSingle(buf, i);
             i += 4;
 
-            data_collection.MOD_Freq = (UInt32)BitConverter.ToUInt32(buf, i);//调制频率赋值
+            data_collection.MOD_Freq = BitConverter.ToUInt32(buf, i);//调制频率赋值
             i += 4;
 
-            data_collection.Tri_Refresh = (UInt16)BitConverter.ToUInt16(buf, i);// 扫描刷新频率赋值
+            data_collection.Tri_Refresh = BitConverter.ToUInt16(buf, i);// 扫描刷新频率赋值
             i += 2;
 
-            data_collection.Data_Frequency = (UInt16)BitConverter.ToUInt16(buf, i);// 数据输出频率赋值
+            data_collection.Data_Frequency = BitConverter.ToUInt16(buf, i);// 数据输出频率赋值
             i += 2;
 
             //激光器一级设置温度
-            data_collection.LD_First_Temp_Set_value = (float)BitConverter.ToSingle(buf, i);
+            data_collection.LD_First_Temp_Set_value = BitConverter.ToSingle(buf, i);
             i += 4;
 
             //激光器二级设置温度
-            data_collection.LD_Second_Temp_Set_value = (float)BitConverter.ToSingle(buf, i);
+            data_collection.LD_Second_Temp_Set_value = BitConverter.ToSingle(buf, i);
             i += 4;
 
             //探测器一级设置温度
-            data_collection.Detector_First_Set_Temp_value = (float)BitConverter.ToSingle(buf, i);
+            data_collection.Detector_First_Set_Temp_value = BitConverter.ToSingle(buf, i);
             i += 4;
 
             //探测器二级设置温度
-            data_collection.Detector_Second_Set_Temp_value = (float)BitConverter.ToSingle(buf, i);
+            data_collection.Detector_Second_Set_Temp_value = BitConverter.ToSingle(buf, i);
             i += 4;
 
             //光功率设置电流
-            data_collection.Light_output_current_Set_value = (float)BitConverter.ToSingle(buf, i);
+            data_collection.Light_output_current_Set_value = BitConverter.ToSingle(buf, i);
             i += 4;
 
             //电流设置值
-            data_collection.LD_Current_setting_Set_value = (float)BitConverter.ToSingle(buf, i);
+            data_collection.LD_Current_setting_Set_value = BitConverter.ToSingle(buf, i);
             i += 4;
 
             //电流上限值
-            data_collection.LD_Current_limit_Set_value = (float)BitConverter.ToSingle(buf, i);
+            data_collection.LD_Current_limit_Set_value = BitConverter.ToSingle(buf, i);
             i += 4;
 
 
@@ -743,7 +743,7 @@ namespace AtmosphericAmmonia_up
                 data_collection.Seasonal_pattern = 1;
 
             //厂家设置1f
-            data_collection.Factory_1F = (int)BitConverter.ToInt32(buf, i);
+            data_collection.Factory_1F = BitConverter.ToInt32(buf, i);
             i += 4;
 
             //加热调试开关
@@ -754,7 +754,7 @@ namespace AtmosphericAmmonia_up
 
 
             //制冷温度差值设置
-            data_collection.tem_diff_value = (float)BitConverter.ToSingle(buf, i);
+            data_collection.tem_diff_value = BitConverter.ToSingle(buf, i);
             i += 4;
         }
 
@@ -769,30 +769,30 @@ namespace AtmosphericAmmonia_up
             try
             {
                 //当前所在空间
-                data_collection.Calibration_Space_State = (UInt16)BitConverter.ToUInt16(buf, i);
+                data_collection.Calibration_Space_State = BitConverter.ToUInt16(buf, i);
                 i += 2;
 
                 //标定气体浓度
                 for (int j = 0; j < 10; j++)
                 {
-                    data_collection.SpectralConcentrationBuf[j] = (float)BitConverter.ToSingle(buf, i);
+                    data_collection.SpectralConcentrationBuf[j] = BitConverter.ToSingle(buf, i);
                     i += 4;
                 }
 
                 //标定系数
-                data_collection.Calibration_A = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Calibration_A = BitConverter.ToSingle(buf, i);
                 i += 4;
 
                 //标定系数
-                data_collection.Calibration_B = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Calibration_B = BitConverter.ToSingle(buf, i);
                 i += 4;
 
                 //标定系数
-                data_collection.Calibration_C = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Calibration_C = BitConverter.ToSingle(buf, i);
                 i += 4;
 
                 //标定系数
-                data_collection.Calibration_D = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Calibration_D = BitConverter.ToSingle(buf, i);
                 i += 4;
 
                 //浓度判断值
@@ -802,7 +802,7 @@ namespace AtmosphericAmmonia_up
                     data_collection.Calibration_jijie = 1;
 
                 //零点气体浓度
-                data_collection.Calibration_zero = (float)BitConverter.ToSingle(buf, i);
+                data_collection.Calibration_zero = BitConverter.ToSingle(buf, i);
                 i += 4;
             }
             catch
@@ -878,12 +878,12 @@ namespace AtmosphericAmmonia_up
                 // Ten int 1F values come first, then ten float k values at offsets 46-85.
                 for (int k = 0; k < 10; k++)
                 {
-                    data_collection._1F_value[k] = (int)BitConverter.ToInt32(buf, i);
+                    data_collection._1F_value[k] = BitConverter.ToInt32(buf, i);
                     i += 4;
                 }
                 for (int k = 0; k < 10; k++)
                 {
-                    data_collection.k_value[k] = (float)BitConverter.ToSingle(buf, i);
+                    data_collection.k_value[k] = BitConverter.ToSingle(buf, i);
                     i += 4;
                 }
             }                
@@ -902,19 +902,19 @@ namespace AtmosphericAmmonia_up
                 // time, then two single-byte flags.
                 int i = 6;
                 //自动清洗开始时间
-                data_collection.AutoStartTime = (UInt16)BitConverter.ToUInt16(buf, i);
+                data_collection.AutoStartTime = BitConverter.ToUInt16(buf, i);
                 i += 2;
 
                 //自动清洗结束时间
-                data_collection.AutoStopTime = (UInt16)BitConverter.ToUInt16(buf, i);
+                data_collection.AutoStopTime = BitConverter.ToUInt16(buf, i);
                 i += 2;
 
                 //自动清洗透过率
-                data_collection.AutoCleanTrn = (float)BitConverter.ToSingle(buf, i);
+                data_collection.AutoCleanTrn = BitConverter.ToSingle(buf, i);
                 i += 4;
 
                 //自动清洗最小时间
-                data_collection.AutoCleanMinTime = (UInt16)BitConverter.ToUInt16(buf, i);
+                data_collection.AutoCleanMinTime = BitConverter.ToUInt16(buf, i);
                 i += 2;
 
                 //自动清洗启动
