@@ -49,12 +49,9 @@ namespace AtmosphericAmmonia_up.update
                     }
                 }
             }
-            // The unused chars are '\0'. The Replace calls below strip them from the built string.
+            // The unused chars are '\0'. The Replace call below strips them from the built string.
             localIPAdress = new string(charArray);
 
-            localIPAdress = localIPAdress.Replace("\0", "");
-            localIPAdress = localIPAdress.Replace("\0", "");
-            localIPAdress = localIPAdress.Replace("\0", "");
             localIPAdress = localIPAdress.Replace("\0", "");
         }
     }

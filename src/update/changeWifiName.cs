@@ -68,37 +68,37 @@ namespace AtmosphericAmmonia_up.update
                 // than one byte each.
                 byte[] wifiNameArr = Encoding.Default.GetBytes(wifiName.Text);
 
-                dataToSend[c++] = (byte)(0x35);
-                dataToSend[c++] = (byte)(0x30);
-                dataToSend[c++] = (byte)(0x41);
-                dataToSend[c++] = (byte)(0x54);
-                dataToSend[c++] = (byte)(0x2B);
-                dataToSend[c++] = (byte)(0x43);
-                dataToSend[c++] = (byte)(0x57);
-                dataToSend[c++] = (byte)(0x53);
-                dataToSend[c++] = (byte)(0x41);
-                dataToSend[c++] = (byte)(0x50);
-                dataToSend[c++] = (byte)(0x3D);
-                dataToSend[c++] = (byte)(0x22);
+                dataToSend[c++] = 0x35;
+                dataToSend[c++] = 0x30;
+                dataToSend[c++] = 0x41;
+                dataToSend[c++] = 0x54;
+                dataToSend[c++] = 0x2B;
+                dataToSend[c++] = 0x43;
+                dataToSend[c++] = 0x57;
+                dataToSend[c++] = 0x53;
+                dataToSend[c++] = 0x41;
+                dataToSend[c++] = 0x50;
+                dataToSend[c++] = 0x3D;
+                dataToSend[c++] = 0x22;
 
                 // Advances the write position by the encoded length, not the character count.
                 Array.Copy(wifiNameArr, 0, dataToSend, c, wifiNameArr.Length);
                 c += wifiNameArr.Length;
 
-                dataToSend[c++] = (byte)(0x22);
-                dataToSend[c++] = (byte)(0x2C);
-                dataToSend[c++] = (byte)(0x22);
+                dataToSend[c++] = 0x22;
+                dataToSend[c++] = 0x2C;
+                dataToSend[c++] = 0x22;
                 byte[] wifiPasswordArr = Encoding.Default.GetBytes(wifiPassword.Text);
                 Array.Copy(wifiPasswordArr, 0, dataToSend, c, wifiPasswordArr.Length);
                 c += wifiPasswordArr.Length;
-                dataToSend[c++] = (byte)(0x22);
-                dataToSend[c++] = (byte)(0x2C);
-                dataToSend[c++] = (byte)(0x31);
-                dataToSend[c++] = (byte)(0x2C);
-                dataToSend[c++] = (byte)(0x33);
-                dataToSend[c++] = (byte)(0x0D);
-                dataToSend[c++] = (byte)(0x0A);
-                dataToSend[c++] = (byte)(0x00);
+                dataToSend[c++] = 0x22;
+                dataToSend[c++] = 0x2C;
+                dataToSend[c++] = 0x31;
+                dataToSend[c++] = 0x2C;
+                dataToSend[c++] = 0x33;
+                dataToSend[c++] = 0x0D;
+                dataToSend[c++] = 0x0A;
+                dataToSend[c++] = 0x00;
                 // Cleared before sending, so a fast reply is not overwritten.
                 TCP_client_CL.deviceStation = 0;
                 tc.sendData(dataToSend, dataToSend.Length);
@@ -154,36 +154,36 @@ namespace AtmosphericAmmonia_up.update
                 byte[] dataToSend = new byte[Math.Max(49, 23 + Encoding.Default.GetByteCount(wifiName.Text) + Encoding.Default.GetByteCount(wifiPassword.Text))];
                 byte[] wifiNameArr = Encoding.Default.GetBytes(wifiName.Text);
 
-                dataToSend[c++] = (byte)(0x35);
-                dataToSend[c++] = (byte)(0x30);
-                dataToSend[c++] = (byte)(0x41);
-                dataToSend[c++] = (byte)(0x54);
-                dataToSend[c++] = (byte)(0x2B);
-                dataToSend[c++] = (byte)(0x43);
-                dataToSend[c++] = (byte)(0x57);
-                dataToSend[c++] = (byte)(0x53);
-                dataToSend[c++] = (byte)(0x41);
-                dataToSend[c++] = (byte)(0x50);
-                dataToSend[c++] = (byte)(0x3D);
-                dataToSend[c++] = (byte)(0x22);
+                dataToSend[c++] = 0x35;
+                dataToSend[c++] = 0x30;
+                dataToSend[c++] = 0x41;
+                dataToSend[c++] = 0x54;
+                dataToSend[c++] = 0x2B;
+                dataToSend[c++] = 0x43;
+                dataToSend[c++] = 0x57;
+                dataToSend[c++] = 0x53;
+                dataToSend[c++] = 0x41;
+                dataToSend[c++] = 0x50;
+                dataToSend[c++] = 0x3D;
+                dataToSend[c++] = 0x22;
 
                 Array.Copy(wifiNameArr, 0, dataToSend, c, wifiNameArr.Length);
                 c += wifiNameArr.Length;
 
-                dataToSend[c++] = (byte)(0x22);
-                dataToSend[c++] = (byte)(0x2C);
-                dataToSend[c++] = (byte)(0x22);
+                dataToSend[c++] = 0x22;
+                dataToSend[c++] = 0x2C;
+                dataToSend[c++] = 0x22;
                 byte[] wifiPasswordArr = Encoding.Default.GetBytes(wifiPassword.Text);
                 Array.Copy(wifiPasswordArr, 0, dataToSend, c, wifiPasswordArr.Length);
                 c += wifiPasswordArr.Length;
-                dataToSend[c++] = (byte)(0x22);
-                dataToSend[c++] = (byte)(0x2C);
-                dataToSend[c++] = (byte)(0x31);
-                dataToSend[c++] = (byte)(0x2C);
-                dataToSend[c++] = (byte)(0x33);
-                dataToSend[c++] = (byte)(0x0D);
-                dataToSend[c++] = (byte)(0x0A);
-                dataToSend[c++] = (byte)(0x00);
+                dataToSend[c++] = 0x22;
+                dataToSend[c++] = 0x2C;
+                dataToSend[c++] = 0x31;
+                dataToSend[c++] = 0x2C;
+                dataToSend[c++] = 0x33;
+                dataToSend[c++] = 0x0D;
+                dataToSend[c++] = 0x0A;
+                dataToSend[c++] = 0x00;
                 TCP_client_CL.deviceStation = 0;
                 tc.sendData(dataToSend, dataToSend.Length);
                 while (TCP_client_CL.deviceStation == 0 && cnt < 2000)
