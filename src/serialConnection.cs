@@ -121,7 +121,7 @@ namespace AtmosphericAmmonia_up
         /// Probe query: 5A A5, function 0x12, command 0x00, payload length 0x0000 low byte first,
         /// then CRC16 of those 6 bytes, low byte first.
         /// </summary>
-        private void getCommmCnt()
+        private void sendProbe()
         {
             byte[] byte_buf = new byte[8];
             byte_buf[0] = 0x5A;
@@ -131,11 +131,11 @@ namespace AtmosphericAmmonia_up
             byte_buf[4] = 0x00;
             byte_buf[5] = 0x00;
 
-            ushort crc16_getTime;
+            ushort crc16;
             ushort length = 6;
-            crc16_getTime = Base.getCRC16(byte_buf, length);
-            byte_buf[6] = (byte)(crc16_getTime & 0xFF);
-            byte_buf[7] = (byte)(crc16_getTime >> 8);
+            crc16 = Base.getCRC16(byte_buf, length);
+            byte_buf[6] = (byte)(crc16 & 0xFF);
+            byte_buf[7] = (byte)(crc16 >> 8);
             Base.sendData(byte_buf);
         }
         public void getSerialNameDeal(object obj)
@@ -189,7 +189,7 @@ namespace AtmosphericAmmonia_up
                     {
                         // Cleared before the query so that only a reply on this port counts.
                         openComFlag = false;
-                        getCommmCnt();
+                        sendProbe();
                         for (int k = 0; k < 150 && !openComFlag; k++)
                         {
                             Thread.Sleep(1);
@@ -564,7 +564,7 @@ namespace AtmosphericAmmonia_up
                             case 0x05:
                                 break;
                         }
-                        if (buf[3] == 0xFF && buf[3] == 0xFF)
+                        if (buf[3] == 0xFF)
                         {
                             data_collection.Result = true;
                         }

@@ -40,7 +40,7 @@ namespace AtmosphericAmmonia_up.update
             byte[] buffcopy = new byte[1100];
             byte[] head;
             int n;
-            int a = 0;
+            int errorCnt = 0;
             try
             {
                 // Gives the TCP client thread up to about 1000 ms (1 ms steps) to raise
@@ -62,15 +62,15 @@ namespace AtmosphericAmmonia_up.update
                 }
 
                 //开始更新命令
-                tcpSend[0] = (byte)0x47;//消息头
-                tcpSend[1] = (byte)0x58;
+                tcpSend[0] = 0x47;//消息头
+                tcpSend[1] = 0x58;
                 // Length travels as two bytes, so only images under 65536 bytes are described
                 // correctly; longer ones lose their high bits here.
                 tcpSend[2] = (byte)(length >> 8);//数据长度
                 tcpSend[3] = (byte)(length & 0xff);
                 tcpSend[4] = (byte)(dataPackLength / 256);//数据包长度
                 tcpSend[5] = (byte)(dataPackLength % 256);
-                tcpSend[6] = (byte)(Update.MCU_choose);
+                tcpSend[6] = (byte)Update.MCU_choose;
                 // Start command is sent at most three times, each waiting about 300 ms for
                 // deviceStation to turn 1.
                 for (int i = 0; i <= 2; i++)
@@ -159,18 +159,18 @@ namespace AtmosphericAmmonia_up.update
                             ReadBox_UI_updata("正在发送第" + i.ToString() + "个数据包给Wi-Fi,失败次数:" + AllerrorCnt.ToString() + "\r\n");
                             progressBarShow(i);
                             i++;
-                            a = 0;
+                            errorCnt = 0;
                         }
                         else
                         {
                             ReadBox_UI_updata("正在重新发送第" + i.ToString() + "个数据包给Wi-Fi\r\n");
-                            // a counts consecutive failures of one packet and is reset on success;
+                            // errorCnt counts consecutive failures of one packet and is reset on success;
                             // AllerrorCnt is the running total shown to the user.
-                            a++;
+                            errorCnt++;
                             AllerrorCnt++;
                         }
                         // Ten failures in a row on one packet abort the whole update.
-                        if (a >= 10)
+                        if (errorCnt >= 10)
                         {
                             messageBoxShow("更新失败!"); 
                             return;
