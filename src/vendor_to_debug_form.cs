@@ -472,46 +472,46 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			byte[] array2 = new byte[48];
-			Array.Copy(array, 0, array2, 0, 6);
+			byte[] sendBuff = new byte[48];
+			Array.Copy(array, 0, sendBuff, 0, 6);
 			ushort num = 6;
 			// Any field that fails to parse throws before sendData, so nothing is sent and only
 			// the error box is shown.
 			try
 			{
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.Sine_amplitude_value.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.Sine_amplitude_value.Text)), 0, sendBuff, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Scan_Range_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Scan_Range_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_1_Setting_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_1_Setting_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_2_Setting_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_2_Setting_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Filter_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Filter_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_1_Setting_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_1_Setting_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_2_Setting_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_2_Setting_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.Start_bias_Set.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.Start_bias_Set.Text)), 0, sendBuff, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(uint.Parse(this.MOD_Freq.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(uint.Parse(this.MOD_Freq.Text)), 0, sendBuff, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Tri_Refresh.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Tri_Refresh.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(int.Parse(this.textBox3.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(int.Parse(this.textBox3.Text)), 0, sendBuff, num, 4);
 				num += 4;
 				// Payload here is 4+2+2+2+2+2+2+4+4+2+4 = 30 bytes, so num is 36, bytes 4-5 become
 				// 30,0, and the CRC goes in bytes 36-37 for a 38-byte frame inside the 48-byte
 				// buffer.
-				array2[4] = (byte)((num - 6) & 255);
-				array2[5] = (byte)((num - 6) >> 8);
+				sendBuff[4] = (byte)((num - 6) & 255);
+				sendBuff[5] = (byte)((num - 6) >> 8);
 				// The CRC covers everything before it, including the length bytes, so the length
 				// must be written first.
-				ushort crc = Base.getCRC16(array2, num);
-				array2[num++] = (byte)(crc & 255);
-				array2[num++] = (byte)(crc >> 8);
-				Base.sendData(array2, num);
+				ushort crc = Base.getCRC16(sendBuff, num);
+				sendBuff[num++] = (byte)(crc & 255);
+				sendBuff[num++] = (byte)(crc >> 8);
+				Base.sendData(sendBuff, num);
 				Base.weitResult();
 			}
 			catch
@@ -561,20 +561,20 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			byte[] array2 = new byte[10];
-			Array.Copy(array, 0, array2, 0, 6);
+			byte[] sendBuff = new byte[10];
+			Array.Copy(array, 0, sendBuff, 0, 6);
 			ushort num = 6;
 			try
 			{
 				// Same 10-byte frame as uiButton5_Click, with the option index in bytes 6-7.
-				Array.Copy(BitConverter.GetBytes(this.comboBox1.SelectedIndex), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(this.comboBox1.SelectedIndex), 0, sendBuff, num, 2);
 				num += 2;
-				array2[4] = (byte)((num - 6) & 255);
-				array2[5] = (byte)((num - 6) >> 8);
-				ushort crc = Base.getCRC16(array2, num);
-				array2[num++] = (byte)(crc & 255);
-				array2[num++] = (byte)(crc >> 8);
-				Base.sendData(array2, num);
+				sendBuff[4] = (byte)((num - 6) & 255);
+				sendBuff[5] = (byte)((num - 6) >> 8);
+				ushort crc = Base.getCRC16(sendBuff, num);
+				sendBuff[num++] = (byte)(crc & 255);
+				sendBuff[num++] = (byte)(crc >> 8);
+				Base.sendData(sendBuff, num);
 				Base.weitResult();
 			}
 			catch
@@ -819,45 +819,45 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			byte[] array2 = new byte[20];
-			Array.Copy(array, 0, array2, 0, 6);
+			byte[] sendBuff = new byte[20];
+			Array.Copy(array, 0, sendBuff, 0, 6);
 			ushort num = 6;
 			try
 			{
-				Array.Copy(BitConverter.GetBytes(int.Parse(this.Factory_2F_value.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(int.Parse(this.Factory_2F_value.Text)), 0, sendBuff, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Data_Frequency.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Data_Frequency.Text)), 0, sendBuff, num, 2);
 				num += 2;
 				// Summer (radioButton1) is sent as 0 and anything else as 1, matching
 				// readParameter's Seasonal_pattern == 0 test.
 				if (this.radioButton1.Checked)
 				{
-					array2[num++] = 0;
+					sendBuff[num++] = 0;
 				}
 				else
 				{
-					array2[num++] = 1;
+					sendBuff[num++] = 1;
 				}
 				// Heater on (radioButton3) is sent as 1. readValue shows Heater_pattern == 0 as
 				// off.
 				if (this.radioButton3.Checked)
 				{
-					array2[num++] = 1;
+					sendBuff[num++] = 1;
 				}
 				else
 				{
-					array2[num++] = 0;
+					sendBuff[num++] = 0;
 				}
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.textBox4.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.textBox4.Text)), 0, sendBuff, num, 4);
 				num += 4;
 				// Payload is 4+2+1+1+4 = 12 bytes, so num is 18 and the CRC fills bytes 18-19,
 				// exactly using the 20-byte buffer. Any added field needs a larger buffer.
-				array2[4] = (byte)((num - 6) & 255);
-				array2[5] = (byte)((num - 6) >> 8);
-				ushort crc = Base.getCRC16(array2, num);
-				array2[num++] = (byte)(crc & 255);
-				array2[num++] = (byte)(crc >> 8);
-				Base.sendData(array2, num);
+				sendBuff[4] = (byte)((num - 6) & 255);
+				sendBuff[5] = (byte)((num - 6) >> 8);
+				ushort crc = Base.getCRC16(sendBuff, num);
+				sendBuff[num++] = (byte)(crc & 255);
+				sendBuff[num++] = (byte)(crc >> 8);
+				Base.sendData(sendBuff, num);
 				Base.weitResult();
 			}
 			catch
@@ -1068,43 +1068,43 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			byte[] array2 = new byte[48];
-			Array.Copy(array, 0, array2, 0, 6);
+			byte[] sendBuff = new byte[48];
+			Array.Copy(array, 0, sendBuff, 0, 6);
 			ushort num = 6;
 			try
 			{
 				// Payload starts at offset 6, right after the header and length bytes.
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.Sine_amplitude_value.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.Sine_amplitude_value.Text)), 0, sendBuff, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Scan_Range_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Scan_Range_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_1_Setting_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_1_Setting_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_2_Setting_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Main_Phases_2_Setting_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Filter_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Filter_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_1_Setting_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_1_Setting_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_2_Setting_value.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Refer_Phases_2_Setting_value.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.Start_bias_Set.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.Start_bias_Set.Text)), 0, sendBuff, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(uint.Parse(this.MOD_Freq.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(uint.Parse(this.MOD_Freq.Text)), 0, sendBuff, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Tri_Refresh.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Tri_Refresh.Text)), 0, sendBuff, num, 2);
 				num += 2;
-				Array.Copy(BitConverter.GetBytes(int.Parse(this.textBox3.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(int.Parse(this.textBox3.Text)), 0, sendBuff, num, 4);
 				num += 4;
 				// 30-byte payload: bytes 4-5 become 30,0, the CRC fills 36-37, and 38 bytes are
 				// sent.
-				array2[4] = (byte)((num - 6) & 255);
-				array2[5] = (byte)((num - 6) >> 8);
+				sendBuff[4] = (byte)((num - 6) & 255);
+				sendBuff[5] = (byte)((num - 6) >> 8);
 				// The CRC is computed after the length bytes are set, because it covers them.
-				ushort crc = Base.getCRC16(array2, num);
-				array2[num++] = (byte)(crc & 255);
-				array2[num++] = (byte)(crc >> 8);
-				Base.sendData(array2, num);
+				ushort crc = Base.getCRC16(sendBuff, num);
+				sendBuff[num++] = (byte)(crc & 255);
+				sendBuff[num++] = (byte)(crc >> 8);
+				Base.sendData(sendBuff, num);
 				Base.weitResult();
 			}
 			catch
@@ -1172,41 +1172,41 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			byte[] array2 = new byte[20];
-			Array.Copy(array, 0, array2, 0, 6);
+			byte[] sendBuff = new byte[20];
+			Array.Copy(array, 0, sendBuff, 0, 6);
 			ushort num = 6;
 			try
 			{
-				Array.Copy(BitConverter.GetBytes(int.Parse(this.Factory_2F_value.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(int.Parse(this.Factory_2F_value.Text)), 0, sendBuff, num, 4);
 				num += 4;
-				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Data_Frequency.Text)), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(ushort.Parse(this.Data_Frequency.Text)), 0, sendBuff, num, 2);
 				num += 2;
 				if (this.radioButton1.Checked)
 				{
-					array2[num++] = 0;
+					sendBuff[num++] = 0;
 				}
 				else
 				{
-					array2[num++] = 1;
+					sendBuff[num++] = 1;
 				}
 				if (this.radioButton3.Checked)
 				{
-					array2[num++] = 1;
+					sendBuff[num++] = 1;
 				}
 				else
 				{
-					array2[num++] = 0;
+					sendBuff[num++] = 0;
 				}
-				Array.Copy(BitConverter.GetBytes(float.Parse(this.textBox4.Text)), 0, array2, num, 4);
+				Array.Copy(BitConverter.GetBytes(float.Parse(this.textBox4.Text)), 0, sendBuff, num, 4);
 				num += 4;
 				// 12-byte payload: length bytes 12,0, the CRC at 18-19, and the full 20-byte
 				// buffer is sent.
-				array2[4] = (byte)((num - 6) & 255);
-				array2[5] = (byte)((num - 6) >> 8);
-				ushort crc = Base.getCRC16(array2, num);
-				array2[num++] = (byte)(crc & 255);
-				array2[num++] = (byte)(crc >> 8);
-				Base.sendData(array2, num);
+				sendBuff[4] = (byte)((num - 6) & 255);
+				sendBuff[5] = (byte)((num - 6) >> 8);
+				ushort crc = Base.getCRC16(sendBuff, num);
+				sendBuff[num++] = (byte)(crc & 255);
+				sendBuff[num++] = (byte)(crc >> 8);
+				Base.sendData(sendBuff, num);
 				Base.weitResult();
 			}
 			catch
@@ -1259,22 +1259,22 @@ namespace AtmosphericAmmonia_up
 				0,
 				0
 			};
-			byte[] array2 = new byte[10];
-			Array.Copy(array, 0, array2, 0, 6);
+			byte[] sendBuff = new byte[10];
+			Array.Copy(array, 0, sendBuff, 0, 6);
 			ushort num = 6;
 			try
 			{
 				// The low 2 bytes of SelectedIndex are sent. With nothing chosen the index is -1
 				// and goes out as two 255 bytes.
-				Array.Copy(BitConverter.GetBytes(this.comboBox1.SelectedIndex), 0, array2, num, 2);
+				Array.Copy(BitConverter.GetBytes(this.comboBox1.SelectedIndex), 0, sendBuff, num, 2);
 				num += 2;
 				// Payload of 2 gives a 10-byte frame, exactly filling the buffer.
-				array2[4] = (byte)((num - 6) & 255);
-				array2[5] = (byte)((num - 6) >> 8);
-				ushort crc = Base.getCRC16(array2, num);
-				array2[num++] = (byte)(crc & 255);
-				array2[num++] = (byte)(crc >> 8);
-				Base.sendData(array2, num);
+				sendBuff[4] = (byte)((num - 6) & 255);
+				sendBuff[5] = (byte)((num - 6) >> 8);
+				ushort crc = Base.getCRC16(sendBuff, num);
+				sendBuff[num++] = (byte)(crc & 255);
+				sendBuff[num++] = (byte)(crc >> 8);
+				Base.sendData(sendBuff, num);
 				Base.weitResult();
 			}
 			catch
@@ -1325,37 +1325,37 @@ namespace AtmosphericAmmonia_up
 					0,
 					0
 				};
-				byte[] array2 = new byte[50];
-				Array.Copy(array, 0, array2, 0, 6);
+				byte[] sendBuff = new byte[50];
+				Array.Copy(array, 0, sendBuff, 0, 6);
 				ushort num = 6;
 				try
 				{
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_LD_First_Temp.Text)), 0, array2, num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_LD_First_Temp.Text)), 0, sendBuff, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_LD_Second_Temp.Text)), 0, array2, num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_LD_Second_Temp.Text)), 0, sendBuff, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_Detector_First_Temp.Text)), 0, array2, num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_Detector_First_Temp.Text)), 0, sendBuff, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_Detector_Second_Temp.Text)), 0, array2, num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Set_Detector_Second_Temp.Text)), 0, sendBuff, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Light_output_current_value.Text)), 0, array2, num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Light_output_current_value.Text)), 0, sendBuff, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Setting_Current_value.Text)), 0, array2, num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Setting_Current_value.Text)), 0, sendBuff, num, 4);
 					num += 4;
-					Array.Copy(BitConverter.GetBytes(float.Parse(this.Limit_Current_value.Text)), 0, array2, num, 4);
+					Array.Copy(BitConverter.GetBytes(float.Parse(this.Limit_Current_value.Text)), 0, sendBuff, num, 4);
 					num += 4;
 					// The NTC type goes out one-based, so the first list entry is sent as 1. Only
 					// the low 2 bytes of the int are copied, which on little-endian Windows is its
 					// low-order value.
-					Array.Copy(BitConverter.GetBytes(this.NTC_TypeComboBox2.SelectedIndex + 1), 0, array2, num, 2);
+					Array.Copy(BitConverter.GetBytes(this.NTC_TypeComboBox2.SelectedIndex + 1), 0, sendBuff, num, 2);
 					num += 2;
 					// Payload is 7*4+2 = 30 bytes, giving a 38-byte frame in the 50-byte buffer.
-					array2[4] = (byte)((num - 6) & 255);
-					array2[5] = (byte)((num - 6) >> 8);
-					ushort crc = Base.getCRC16(array2, num);
-					array2[num++] = (byte)(crc & 255);
-					array2[num++] = (byte)(crc >> 8);
-					Base.sendData(array2, num);
+					sendBuff[4] = (byte)((num - 6) & 255);
+					sendBuff[5] = (byte)((num - 6) >> 8);
+					ushort crc = Base.getCRC16(sendBuff, num);
+					sendBuff[num++] = (byte)(crc & 255);
+					sendBuff[num++] = (byte)(crc >> 8);
+					Base.sendData(sendBuff, num);
 					Base.weitResult();
 				}
 				catch
